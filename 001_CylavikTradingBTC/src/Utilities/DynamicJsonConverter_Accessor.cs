@@ -163,7 +163,7 @@ namespace Cylavik.Trading.BTC.Utilities
                 _t1[0] = ((object)(binder));
                 // The out parameter must be declared as a by-ref type or reflection will not match
                 // the method signature.
-                _t0[1] = MakeByRefType(typeof(object));
+                _t0[1] = typeof(object).MakeByRefType();
                 bool retValue = ((bool)(this.m_privateObject.Invoke("TryGetMember", _t0, _t1)));
                 // Reflection writes the out value back into the argument array, so it is read from
                 // there after the call.

@@ -58,10 +58,7 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
                 MethodInfo attachShadow = resultType.GetMethod("AttachShadow");
                 result = attachShadow.Invoke(null, new object[] { result });
             }
-            // This cast needs the runtime object to already be a List of accessors; a
-            // List<MtGoxWithdrawalInformation> from the library is a different closed generic type
-            // and fails with InvalidCastException rather than converting element by element.
-            return (List<MtGoxWithdrawalInformation_Accessor>)result;
+            return ((List<MtGoxWithdrawalInformation>)result).ConvertAll(AttachShadow);
         }
 
         [Shadowing("returnCode")]
