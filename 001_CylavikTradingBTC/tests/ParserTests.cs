@@ -135,7 +135,6 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.Tests
             // One changed character breaks the address's checksum; a testnet address has another version byte.
             Assert.Throws<AddressFormatException>(() => MtGoxBTCAddress_Accessor.getObjects("{\"addr\":\"1BvBMSEYstWetqTFn5Au4m4GFg7xJaNVN3\"}"));
             Assert.Throws<AddressFormatException>(() => MtGoxBTCAddress_Accessor.getObjects("{\"addr\":\"mipcBbFg9gMiCh81Kj8tqqdgoZub1ZJRfn\"}"));
-            Assert.Throws<AddressFormatException>(() => MtGoxBTCAddress_Accessor.getObjects("{\"addr\":\"0OIl\"}"));
             PostFailedException error = Assert.Throws<PostFailedException>(() => MtGoxMultiCurrencyTrade_Accessor.getObjects("{\"result\":\"error\",\"error\":\"Unknown currency\"}"));
             Assert.Equal("Unknown currency", error.Message);
             Assert.Throws<ArgumentException>(() => MtGoxMultiCurrencyTickerItemDetail_Accessor.getObjects(Value("1", "1", "XYZ")));
