@@ -21,6 +21,7 @@ namespace Cylavik.Trading.BTC.UI.Samples
 
         System.Threading.Timer tickerUIUpdateTimer;
         MtGoxTickerItem _currentTick;
+        DateTime _currentTickTime;
 
 	    #endregion // Fields
 
@@ -75,7 +76,7 @@ namespace Cylavik.Trading.BTC.UI.Samples
                 tickerVol_textBox.Text = _currentTick.vol.ToString();
                 tickerVwap_textBox.Text = _currentTick.vwap.ToString();
 
-                tickerLastUpdate_textBox.Text = DateTime.UtcNow.ToLongTimeString();
+                tickerLastUpdate_textBox.Text = _currentTickTime.ToLongTimeString();
             }
         }
 
@@ -87,6 +88,7 @@ namespace Cylavik.Trading.BTC.UI.Samples
                 // This is written on the worker thread and read on the UI thread. When the fetch
                 // fails, the previous tick stays and is shown again.
                 _currentTick = _client.ticker();
+                _currentTickTime = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
