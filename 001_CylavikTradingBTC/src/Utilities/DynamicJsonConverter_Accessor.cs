@@ -54,32 +54,25 @@ namespace Cylavik.Trading.BTC.Utilities
         [ShadowingAttribute("Serialize@2")]
         public IDictionary<string, object> Serialize(object obj, JavaScriptSerializer serializer)
         {
-            System.Type[] _t0 = new System.Type[2];
-            object[] _t1 = new object[2];
-            _t0[0] = typeof(object);
-            object[] _t2 = _t1;
-            int _t3 = 0;
+            System.Type[] types = new System.Type[2];
+            object[] args = new object[2];
+            types[0] = typeof(object);
             // If the caller passes another accessor, its wrapped target is sent instead, because
             // the real method expects the underlying object, not the test wrapper.
-            object _t4 = obj;
+            object argValue = obj;
             if ((obj != null))
             {
-                object _t5 = _t4;
-                BaseShadow _t6 = _t5 as BaseShadow;
-                if ((_t5 is BaseShadow))
+                BaseShadow shadow = argValue as BaseShadow;
+                if ((argValue is BaseShadow))
                 {
-                    _t4 = _t6.Target;
-                }
-                else
-                {
-                    _t4 = _t5;
+                    argValue = shadow.Target;
                 }
             }
             // A null obj is passed through unchanged.
-            _t2[_t3] = _t4;
-            _t0[1] = typeof(JavaScriptSerializer);
-            _t1[1] = ((object)(serializer));
-            return ((IDictionary<string, object>)(this.m_privateObject.Invoke("Serialize", _t0, _t1)));
+            args[0] = argValue;
+            types[1] = typeof(JavaScriptSerializer);
+            args[1] = serializer;
+            return ((IDictionary<string, object>)(this.m_privateObject.Invoke("Serialize", types, args)));
         }
 
         /// <summary>
@@ -91,8 +84,8 @@ namespace Cylavik.Trading.BTC.Utilities
             [ShadowingAttribute("get_SupportedTypes@0")]
             get
             {
-                object[] _o0 = new object[0];
-                return ((IEnumerable<Type>)(this.m_privateObject.Invoke("get_SupportedTypes", _o0)));
+                object[] args = new object[0];
+                return ((IEnumerable<Type>)(this.m_privateObject.Invoke("get_SupportedTypes", args)));
             }
         }
         
@@ -136,8 +129,8 @@ namespace Cylavik.Trading.BTC.Utilities
             [ShadowingAttribute("ToString@0")]
             public override string ToString()
             {
-                object[] _o0 = new object[0];
-                return ((string)(this.m_privateObject.Invoke("ToString", _o0)));
+                object[] args = new object[0];
+                return ((string)(this.m_privateObject.Invoke("ToString", args)));
             }
             
             /// <summary>
@@ -147,27 +140,27 @@ namespace Cylavik.Trading.BTC.Utilities
             [ShadowingAttribute("ToString@1")]
             public void ToString(StringBuilder sb)
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(StringBuilder);
-                _t1[0] = ((object)(sb));
-                this.m_privateObject.Invoke("ToString", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(StringBuilder);
+                args[0] = sb;
+                this.m_privateObject.Invoke("ToString", types, args);
             }
             
             [ShadowingAttribute("TryGetMember@2")]
             public bool TryGetMember(GetMemberBinder binder, out object result)
             {
-                System.Type[] _t0 = new System.Type[2];
-                object[] _t1 = new object[2];
-                _t0[0] = typeof(GetMemberBinder);
-                _t1[0] = ((object)(binder));
+                System.Type[] types = new System.Type[2];
+                object[] args = new object[2];
+                types[0] = typeof(GetMemberBinder);
+                args[0] = binder;
                 // The out parameter must be declared as a by-ref type or reflection will not match
                 // the method signature.
-                _t0[1] = typeof(object).MakeByRefType();
-                bool retValue = ((bool)(this.m_privateObject.Invoke("TryGetMember", _t0, _t1)));
+                types[1] = typeof(object).MakeByRefType();
+                bool retValue = ((bool)(this.m_privateObject.Invoke("TryGetMember", types, args)));
                 // Reflection writes the out value back into the argument array, so it is read from
                 // there after the call.
-                result = ((object)(_t1[1]));
+                result = args[1];
                 return retValue;
             }
 
@@ -178,18 +171,18 @@ namespace Cylavik.Trading.BTC.Utilities
                 {
                     // Returned as the live field value, so changes made through it affect the
                     // wrapped object.
-                    object var = this.m_privateObject.GetField("_dictionary");
-                    Type _t0 = typeof(IDictionary<string, object>);
+                    object result = this.m_privateObject.GetField("_dictionary");
+                    Type resultType = typeof(IDictionary<string, object>);
                     // This check is false for a dictionary interface, so the field is returned
                     // without wrapping.
-                    if (_t0.IsSubclassOf(typeof(BaseShadow)))
+                    if (resultType.IsSubclassOf(typeof(BaseShadow)))
                     {
-                        System.Reflection.MethodInfo _t1 = _t0.GetMethod("AttachShadow");
-                        object[] _t2 = new object[1];
-                        _t2[0] = var;
-                        var = _t1.Invoke(null, _t2);
+                        System.Reflection.MethodInfo attachShadow = resultType.GetMethod("AttachShadow");
+                        object[] args = new object[1];
+                        args[0] = result;
+                        result = attachShadow.Invoke(null, args);
                     }
-                    return ((IDictionary<string, object>)(var));
+                    return ((IDictionary<string, object>)(result));
                 }
             }
         }

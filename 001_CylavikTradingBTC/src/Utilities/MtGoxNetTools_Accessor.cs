@@ -55,17 +55,17 @@ namespace Cylavik.Trading.BTC.Utilities
         {
             // Four explicit string types keep overload matching exact even when any argument is
             // null.
-            System.Type[] _t0 = new System.Type[4];
-            object[] _t1 = new object[4];
-            _t0[0] = typeof(string);
-            _t1[0] = ((object)(url));
-            _t0[1] = typeof(string);
-            _t1[1] = ((object)(apiKey));
-            _t0[2] = typeof(string);
-            _t1[2] = ((object)(apiSecret));
-            _t0[3] = typeof(string);
-            _t1[3] = ((object)(moreargs));
-            return ((string)(this.m_privateObject.Invoke("DoAuthenticatedAPIPost", _t0, _t1)));
+            System.Type[] types = new System.Type[4];
+            object[] args = new object[4];
+            types[0] = typeof(string);
+            args[0] = url;
+            types[1] = typeof(string);
+            args[1] = apiKey;
+            types[2] = typeof(string);
+            args[2] = apiSecret;
+            types[3] = typeof(string);
+            args[3] = moreargs;
+            return ((string)(this.m_privateObject.Invoke("DoAuthenticatedAPIPost", types, args)));
         }
         
         /// <summary>
@@ -74,13 +74,13 @@ namespace Cylavik.Trading.BTC.Utilities
         [ShadowingAttribute("EncodeParamsToSecret@2")]
         public string EncodeParamsToSecret(string parameters, string apiSecret)
         {
-            System.Type[] _t0 = new System.Type[2];
-            object[] _t1 = new object[2];
-            _t0[0] = typeof(string);
-            _t1[0] = ((object)(parameters));
-            _t0[1] = typeof(string);
-            _t1[1] = ((object)(apiSecret));
-            return ((string)(this.m_privateObject.Invoke("EncodeParamsToSecret", _t0, _t1)));
+            System.Type[] types = new System.Type[2];
+            object[] args = new object[2];
+            types[0] = typeof(string);
+            args[0] = parameters;
+            types[1] = typeof(string);
+            args[1] = apiSecret;
+            return ((string)(this.m_privateObject.Invoke("EncodeParamsToSecret", types, args)));
         }
 
         /// <summary>

@@ -53,18 +53,18 @@ namespace Cylavik.Trading.BTC.Utilities
         [ShadowingAttribute("SetHeaders@1")]
         public void SetHeaders(Dictionary<string, string> headers)
         {
-            System.Type[] _t0 = new System.Type[1];
-            object[] _t1 = new object[1];
-            _t0[0] = typeof(Dictionary<string, string>);
-            _t1[0] = ((object)(headers));
-            this.m_privateObject.Invoke("SetHeaders", _t0, _t1);
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(Dictionary<string, string>);
+            args[0] = headers;
+            this.m_privateObject.Invoke("SetHeaders", types, args);
         }
         
         [ShadowingAttribute("Connect@0")]
         public void Connect()
         {
-            object[] _o0 = new object[0];
-            this.m_privateObject.Invoke("Connect", _o0);
+            object[] args = new object[0];
+            this.m_privateObject.Invoke("Connect", args);
         }
         
         /// <summary>
@@ -73,71 +73,64 @@ namespace Cylavik.Trading.BTC.Utilities
         [ShadowingAttribute("ReadMessage@1")]
         public string ReadMessage(SslStream sslStream)
         {
-            System.Type[] _t0 = new System.Type[1];
-            object[] _t1 = new object[1];
-            _t0[0] = typeof(SslStream);
-            _t1[0] = ((object)(sslStream));
-            return ((string)(this.m_privateObject.Invoke("ReadMessage", _t0, _t1)));
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(SslStream);
+            args[0] = sslStream;
+            return ((string)(this.m_privateObject.Invoke("ReadMessage", types, args)));
         }
         
         [ShadowingAttribute("ValidateServerCertificate@4")]
         public bool ValidateServerCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
-            System.Type[] _t0 = new System.Type[4];
-            object[] _t1 = new object[4];
-            _t0[0] = typeof(object);
+            System.Type[] types = new System.Type[4];
+            object[] args = new object[4];
+            types[0] = typeof(object);
             // If sender is another accessor, its wrapped target is unwrapped so the real method
             // receives the underlying object; null passes through.
-            object[] _t2 = _t1;
-            int _t3 = 0;
-            object _t4 = sender;
+            object argValue = sender;
             if ((sender != null))
             {
-                object _t5 = _t4;
-                BaseShadow _t6 = _t5 as BaseShadow;
-                if ((_t5 is BaseShadow))
+                BaseShadow shadow = argValue as BaseShadow;
+                if ((argValue is BaseShadow))
                 {
-                    _t4 = _t6.Target;
-                }
-                else
-                {
-                    _t4 = _t5;
+                    argValue = shadow.Target;
                 }
             }
-            _t2[_t3] = _t4;
+            args[0] = argValue;
             // The remaining arguments are passed as given; the type array keeps overload matching
             // exact for null certificate or chain.
-            _t0[1] = typeof(X509Certificate);
-            _t1[1] = ((object)(certificate));
-            _t0[2] = typeof(X509Chain);
-            _t1[2] = ((object)(chain));
-            _t0[3] = typeof(SslPolicyErrors);
-            _t1[3] = ((object)(sslPolicyErrors));
-            return ((bool)(this.m_privateObject.Invoke("ValidateServerCertificate", _t0, _t1)));
+            types[1] = typeof(X509Certificate);
+            args[1] = certificate;
+            types[2] = typeof(X509Chain);
+            args[2] = chain;
+            types[3] = typeof(SslPolicyErrors);
+            args[3] = sslPolicyErrors;
+            return ((bool)(this.m_privateObject.Invoke("ValidateServerCertificate", types, args)));
         }
         
         [ShadowingAttribute("Send@1")]
         public void Send(string str)
         {
-            System.Type[] _t0 = new System.Type[1];
-            object[] _t1 = new object[1];
-            _t0[0] = typeof(string);
-            _t1[0] = ((object)(str));
-            this.m_privateObject.Invoke("Send", _t0, _t1);
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = str;
+            this.m_privateObject.Invoke("Send", types, args);
         }
         
         [ShadowingAttribute("Recv@0")]
         public string Recv()
         {
-            object[] _o0 = new object[0];
-            return ((string)(this.m_privateObject.Invoke("Recv", _o0)));
+            object[] args = new object[0];
+            return ((string)(this.m_privateObject.Invoke("Recv", args)));
         }
         
         [ShadowingAttribute("Close@0")]
         public void Close()
         {
-            object[] _o0 = new object[0];
-            this.m_privateObject.Invoke("Close", _o0);
+            object[] args = new object[0];
+            this.m_privateObject.Invoke("Close", args);
         }
         
         /// <summary>
@@ -146,11 +139,11 @@ namespace Cylavik.Trading.BTC.Utilities
         [ShadowingAttribute("CreateSocket@1")]
         public SslStream CreateSocket(Uri url)
         {
-            System.Type[] _t0 = new System.Type[1];
-            object[] _t1 = new object[1];
-            _t0[0] = typeof(Uri);
-            _t1[0] = ((object)(url));
-            return ((SslStream)(this.m_privateObject.Invoke("CreateSocket", _t0, _t1)));
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(Uri);
+            args[0] = url;
+            return ((SslStream)(this.m_privateObject.Invoke("CreateSocket", types, args)));
         }
 
         /// <summary>
@@ -220,17 +213,17 @@ namespace Cylavik.Trading.BTC.Utilities
             {
                 // Returned as the live dictionary, so edits through it change the wrapped client's
                 // headers.
-                object var = this.m_privateObject.GetField("mHeaders");
-                Type _t0 = typeof(Dictionary<string, string>);
+                object result = this.m_privateObject.GetField("mHeaders");
+                Type resultType = typeof(Dictionary<string, string>);
                 // False for a plain Dictionary, so no wrapping is applied.
-                if (_t0.IsSubclassOf(typeof(BaseShadow)))
+                if (resultType.IsSubclassOf(typeof(BaseShadow)))
                 {
-                    System.Reflection.MethodInfo _t1 = _t0.GetMethod("AttachShadow");
-                    object[] _t2 = new object[1];
-                    _t2[0] = var;
-                    var = _t1.Invoke(null, _t2);
+                    System.Reflection.MethodInfo attachShadow = resultType.GetMethod("AttachShadow");
+                    object[] args = new object[1];
+                    args[0] = result;
+                    result = attachShadow.Invoke(null, args);
                 }
-                return ((Dictionary<string, string>)(var));
+                return ((Dictionary<string, string>)(result));
             }
             set
             {

@@ -36,33 +36,26 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             // obj. The shadowed BuildWallet must therefore take a parameter declared as object.
             types[1] = typeof(object);
             args[0] = walletName;
-            object[] argArray = args;
-            int argIndex = 1;
+            // Any other object is passed on unchanged. Its runtime type must still be acceptable
+            // to the shadowed method, because only the declared parameter type object is used to
+            // find it.
             object argValue = obj;
             // A null argument is passed through as null. Only a non-null argument is checked for
             // being a shadow, since the type test on a null value would not match anyway.
             if ((obj != null))
             {
-                object candidate = argValue;
-                Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (candidate as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
+                Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (argValue as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
                 // When a test hands in another accessor rather than a real object, the wrapped
                 // target is sent instead. The shadowed method expects the library's own type and
                 // would not accept the accessor wrapper.
-                if ((candidate is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))
+                if ((argValue is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))
                 {
                     argValue = shadow.Target;
-                }
-                else
-                {
-                    // Any other object is passed on unchanged. Its runtime type must still be
-                    // acceptable to the shadowed method, because only the declared parameter type
-                    // object is used to find it.
-                    argValue = candidate;
                 }
             }
             // The slot is filled only after the unwrapping above. Writing obj straight into args
             // would hand the wrapper to the library whenever a shadow was passed.
-            argArray[argIndex] = argValue;
+            args[1] = argValue;
             return ((MtGoxWallet)(MtGoxHistoryItem_Accessor.m_privateType.InvokeStatic("BuildWallet", types, args)));
         }
         

@@ -54,21 +54,21 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public string oid {
             [ShadowingAttribute("get_oid@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
                 // Calls the property getter by its compiled name with an empty type list, so only
                 // the parameterless overload matches.
-                return ((string)(m_privateObject.Invoke("get_oid", A_0, A_1)));
+                return ((string)(m_privateObject.Invoke("get_oid", types, args)));
             }
             [ShadowingAttribute("set_oid@1")]
             set {
                 // The argument type array picks the exact setter overload, so it must stay in step
                 // with the declared property type or the call fails with a missing method.
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(string)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_oid", A_0, A_1);
+                m_privateObject.Invoke("set_oid", types, args);
             }
         }
         
@@ -76,19 +76,19 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxCurrencySymbol currency {
             [ShadowingAttribute("get_currency@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
                 // The cast assumes the hidden property still returns MtGoxCurrencySymbol; a
                 // changed return type shows up only as a cast failure at run time.
-                return ((Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxCurrencySymbol)(m_privateObject.Invoke("get_currency", A_0, A_1)));
+                return ((Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxCurrencySymbol)(m_privateObject.Invoke("get_currency", types, args)));
             }
             [ShadowingAttribute("set_currency@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxCurrencySymbol)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_currency", A_0, A_1);
+                m_privateObject.Invoke("set_currency", types, args);
             }
         }
         
@@ -96,17 +96,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxCurrencySymbol item {
             [ShadowingAttribute("get_item@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
-                return ((Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxCurrencySymbol)(m_privateObject.Invoke("get_item", A_0, A_1)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxCurrencySymbol)(m_privateObject.Invoke("get_item", types, args)));
             }
             [ShadowingAttribute("set_item@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxCurrencySymbol)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_item", A_0, A_1);
+                m_privateObject.Invoke("set_item", types, args);
             }
         }
         
@@ -114,17 +114,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxOrderType type {
             [ShadowingAttribute("get_type@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
-                return ((Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxOrderType)(m_privateObject.Invoke("get_type", A_0, A_1)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxOrderType)(m_privateObject.Invoke("get_type", types, args)));
             }
             [ShadowingAttribute("set_type@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxOrderType)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_type", A_0, A_1);
+                m_privateObject.Invoke("set_type", types, args);
             }
         }
         
@@ -132,19 +132,19 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double amount {
             [ShadowingAttribute("get_amount@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
                 // Unboxing needs the exact boxed type, so if the hidden property turns into a
                 // decimal or float this cast throws rather than converts.
-                return ((double)(m_privateObject.Invoke("get_amount", A_0, A_1)));
+                return ((double)(m_privateObject.Invoke("get_amount", types, args)));
             }
             [ShadowingAttribute("set_amount@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(double)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_amount", A_0, A_1);
+                m_privateObject.Invoke("set_amount", types, args);
             }
         }
         
@@ -156,19 +156,19 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public long amount_int {
             [ShadowingAttribute("get_amount_int@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
                 // Unboxed as long; an int behind this property would throw here, because unboxing
                 // does not widen.
-                return ((long)(m_privateObject.Invoke("get_amount_int", A_0, A_1)));
+                return ((long)(m_privateObject.Invoke("get_amount_int", types, args)));
             }
             [ShadowingAttribute("set_amount_int@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(long)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_amount_int", A_0, A_1);
+                m_privateObject.Invoke("set_amount_int", types, args);
             }
         }
         
@@ -176,17 +176,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double price {
             [ShadowingAttribute("get_price@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
-                return ((double)(m_privateObject.Invoke("get_price", A_0, A_1)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((double)(m_privateObject.Invoke("get_price", types, args)));
             }
             [ShadowingAttribute("set_price@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(double)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_price", A_0, A_1);
+                m_privateObject.Invoke("set_price", types, args);
             }
         }
         
@@ -197,17 +197,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public long price_int {
             [ShadowingAttribute("get_price_int@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
-                return ((long)(m_privateObject.Invoke("get_price_int", A_0, A_1)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((long)(m_privateObject.Invoke("get_price_int", types, args)));
             }
             [ShadowingAttribute("set_price_int@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(long)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_price_int", A_0, A_1);
+                m_privateObject.Invoke("set_price_int", types, args);
             }
         }
         
@@ -215,17 +215,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxOrderStatus status {
             [ShadowingAttribute("get_status@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
-                return ((Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxOrderStatus)(m_privateObject.Invoke("get_status", A_0, A_1)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxOrderStatus)(m_privateObject.Invoke("get_status", types, args)));
             }
             [ShadowingAttribute("set_status@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(Cylavik.Trading.BTC.MtGoxAPIClient.MtGoxOrderStatus)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_status", A_0, A_1);
+                m_privateObject.Invoke("set_status", types, args);
             }
         }
         
@@ -237,17 +237,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public string real_status {
             [ShadowingAttribute("get_real_status@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_real_status", A_0, A_1)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_real_status", types, args)));
             }
             [ShadowingAttribute("set_real_status@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(string)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_real_status", A_0, A_1);
+                m_privateObject.Invoke("set_real_status", types, args);
             }
         }
         
@@ -255,17 +255,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public int dark {
             [ShadowingAttribute("get_dark@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
-                return ((int)(m_privateObject.Invoke("get_dark", A_0, A_1)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_dark", types, args)));
             }
             [ShadowingAttribute("set_dark@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(int)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_dark", A_0, A_1);
+                m_privateObject.Invoke("set_dark", types, args);
             }
         }
         
@@ -277,17 +277,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public int date {
             [ShadowingAttribute("get_date@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
-                return ((int)(m_privateObject.Invoke("get_date", A_0, A_1)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_date", types, args)));
             }
             [ShadowingAttribute("set_date@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(int)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_date", A_0, A_1);
+                m_privateObject.Invoke("set_date", types, args);
             }
         }
         
@@ -295,17 +295,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public long priority {
             [ShadowingAttribute("get_priority@0")]
             get {
-                System.Type[] A_0 = new System.Type[0];
-                object[] A_1 = new object[0];
-                return ((long)(m_privateObject.Invoke("get_priority", A_0, A_1)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((long)(m_privateObject.Invoke("get_priority", types, args)));
             }
             [ShadowingAttribute("set_priority@1")]
             set {
-                System.Type[] A_0 = new System.Type[] {
+                System.Type[] types = new System.Type[] {
                         typeof(long)};
-                object[] A_1 = new object[] {
+                object[] args = new object[] {
                         value};
-                m_privateObject.Invoke("set_priority", A_0, A_1);
+                m_privateObject.Invoke("set_priority", types, args);
             }
         }
         
@@ -315,13 +315,13 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         /// </summary>
         [ShadowingAttribute("getObjects@1")]
         public static System.Collections.Generic.List<Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects.MtGoxOrder> getObjects(string jsonDataStr) {
-            System.Type[] A_0 = new System.Type[] {
+            System.Type[] types = new System.Type[] {
                     typeof(string)};
-            object[] A_1 = new object[] {
+            object[] args = new object[] {
                     jsonDataStr};
             // Whatever the hidden parser does on empty, null or badly formed text comes back
             // through InvokeStatic, and exceptions it throws reach the caller wrapped.
-            return ((System.Collections.Generic.List<Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects.MtGoxOrder>)(m_privateType.InvokeStatic("getObjects", A_0, A_1)));
+            return ((System.Collections.Generic.List<Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects.MtGoxOrder>)(m_privateType.InvokeStatic("getObjects", types, args)));
         }
     }
 }

@@ -51,11 +51,11 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
         [ShadowingAttribute("getObjects@1")]
         public static MtGoxWalletBalance getObjects(string jsonData)
         {
-            System.Type[] _t0 = new System.Type[1];
-            object[] _t1 = new object[1];
-            _t0[0] = typeof(string);
-            _t1[0] = ((object)(jsonData));
-            return ((MtGoxWalletBalance)(MtGoxWalletBalance_Accessor.m_privateType.InvokeStatic("getObjects", _t0, _t1)));
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = jsonData;
+            return ((MtGoxWalletBalance)(MtGoxWalletBalance_Accessor.m_privateType.InvokeStatic("getObjects", types, args)));
         }
 
         /// <summary>

@@ -64,13 +64,13 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
         {
             // The explicit type array makes reflection choose the overload taking one string, even
             // when jsonData is null and its type cannot be inferred from the value.
-            System.Type[] _t0 = new System.Type[1];
-            object[] _t1 = new object[1];
-            _t0[0] = typeof(string);
-            _t1[0] = ((object)(jsonData));
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = jsonData;
             // Static call, so no wallet instance is needed; the cast throws if the target returns
             // something other than a MtGoxWallet.
-            return ((MtGoxWallet)(MtGoxWallet_Accessor.m_privateType.InvokeStatic("getObjects", _t0, _t1)));
+            return ((MtGoxWallet)(MtGoxWallet_Accessor.m_privateType.InvokeStatic("getObjects", types, args)));
         }
 
         /// <summary>
@@ -83,19 +83,19 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_name@0")]
             get
             {
-                object[] _o0 = new object[0];
-                return ((MtGoxCurrencySymbol)(this.m_privateObject.Invoke("get_name", _o0)));
+                object[] args = new object[0];
+                return ((MtGoxCurrencySymbol)(this.m_privateObject.Invoke("get_name", args)));
             }
             [ShadowingAttribute("set_name@1")]
             set
             {
                 // The type array pins the setter overload; without it a null value could not be
                 // matched to a parameter type.
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(MtGoxCurrencySymbol);
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_name", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(MtGoxCurrencySymbol);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_name", types, args);
             }
         }
         
@@ -105,17 +105,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_balance@0")]
             get
             {
-                object[] _o0 = new object[0];
-                return ((MtGoxWalletBalance)(this.m_privateObject.Invoke("get_balance", _o0)));
+                object[] args = new object[0];
+                return ((MtGoxWalletBalance)(this.m_privateObject.Invoke("get_balance", args)));
             }
             [ShadowingAttribute("set_balance@1")]
             set
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(MtGoxWalletBalance);
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_balance", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(MtGoxWalletBalance);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_balance", types, args);
             }
         }
         
@@ -125,19 +125,19 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_Operations@0")]
             get
             {
-                object[] _o0 = new object[0];
+                object[] args = new object[0];
                 // Unboxing a null here would throw, so the real getter must return a value for
                 // this cast to succeed.
-                return ((int)(this.m_privateObject.Invoke("get_Operations", _o0)));
+                return ((int)(this.m_privateObject.Invoke("get_Operations", args)));
             }
             [ShadowingAttribute("set_Operations@1")]
             set
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(int);
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_Operations", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Operations", types, args);
             }
         }
 
@@ -151,17 +151,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_Daily_Withdraw_Limit@0")]
             get
             {
-                object[] _o0 = new object[0];
-                return ((MtGoxWithdrawalLimit)(this.m_privateObject.Invoke("get_Daily_Withdraw_Limit", _o0)));
+                object[] args = new object[0];
+                return ((MtGoxWithdrawalLimit)(this.m_privateObject.Invoke("get_Daily_Withdraw_Limit", args)));
             }
             [ShadowingAttribute("set_Daily_Withdraw_Limit@1")]
             set
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(MtGoxWithdrawalLimit);
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_Daily_Withdraw_Limit", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(MtGoxWithdrawalLimit);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Daily_Withdraw_Limit", types, args);
             }
         }
         
@@ -171,17 +171,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_Monthly_Withdraw_Limit@0")]
             get
             {
-                object[] _o0 = new object[0];
-                return ((MtGoxWithdrawalLimit)(this.m_privateObject.Invoke("get_Monthly_Withdraw_Limit", _o0)));
+                object[] args = new object[0];
+                return ((MtGoxWithdrawalLimit)(this.m_privateObject.Invoke("get_Monthly_Withdraw_Limit", args)));
             }
             [ShadowingAttribute("set_Monthly_Withdraw_Limit@1")]
             set
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(MtGoxWithdrawalLimit);
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_Monthly_Withdraw_Limit", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(MtGoxWithdrawalLimit);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Monthly_Withdraw_Limit", types, args);
             }
         }
         
@@ -191,17 +191,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_Max_Withdraw@0")]
             get
             {
-                object[] _o0 = new object[0];
-                return ((MtGoxWithdrawalLimit)(this.m_privateObject.Invoke("get_Max_Withdraw", _o0)));
+                object[] args = new object[0];
+                return ((MtGoxWithdrawalLimit)(this.m_privateObject.Invoke("get_Max_Withdraw", args)));
             }
             [ShadowingAttribute("set_Max_Withdraw@1")]
             set
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(MtGoxWithdrawalLimit);
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_Max_Withdraw", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(MtGoxWithdrawalLimit);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Max_Withdraw", types, args);
             }
         }
     }

@@ -55,11 +55,11 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
         [ShadowingAttribute("getObjects@1")]
         public static MtGoxWithdrawalLimit getObjects(string jsonData)
         {
-            System.Type[] _t0 = new System.Type[1];
-            object[] _t1 = new object[1];
-            _t0[0] = typeof(string);
-            _t1[0] = ((object)(jsonData));
-            return ((MtGoxWithdrawalLimit)(MtGoxWithdrawalLimit_Accessor.m_privateType.InvokeStatic("getObjects", _t0, _t1)));
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = jsonData;
+            return ((MtGoxWithdrawalLimit)(MtGoxWithdrawalLimit_Accessor.m_privateType.InvokeStatic("getObjects", types, args)));
         }
 
         /// <summary>
@@ -72,21 +72,21 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_value@0")]
             get
             {
-                object[] _o0 = new object[0];
+                object[] args = new object[0];
                 // Casts a boxed double, so the real getter must return exactly a double, not
                 // another numeric type.
-                return ((double)(this.m_privateObject.Invoke("get_value", _o0)));
+                return ((double)(this.m_privateObject.Invoke("get_value", args)));
             }
             [ShadowingAttribute("set_value@1")]
             set
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(double);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
                 // Inside a setter, value is the incoming argument, not this property, so this
                 // boxes the new amount.
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_value", _t0, _t1);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_value", types, args);
             }
         }
         
@@ -96,18 +96,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_value_int@0")]
             get
             {
-                object[] _o0 = new object[0];
+                object[] args = new object[0];
                 // Must be a boxed long; a boxed int would fail this unboxing cast.
-                return ((long)(this.m_privateObject.Invoke("get_value_int", _o0)));
+                return ((long)(this.m_privateObject.Invoke("get_value_int", args)));
             }
             [ShadowingAttribute("set_value_int@1")]
             set
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(long);
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_value_int", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_value_int", types, args);
             }
         }
 
@@ -117,17 +117,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_display@0")]
             get
             {
-                object[] _o0 = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_display", _o0)));
+                object[] args = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_display", args)));
             }
             [ShadowingAttribute("set_display@1")]
             set
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(string);
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_display", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_display", types, args);
             }
         }
         
@@ -140,17 +140,17 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects
             [ShadowingAttribute("get_currency@0")]
             get
             {
-                object[] _o0 = new object[0];
-                return ((MtGoxCurrencySymbol)(this.m_privateObject.Invoke("get_currency", _o0)));
+                object[] args = new object[0];
+                return ((MtGoxCurrencySymbol)(this.m_privateObject.Invoke("get_currency", args)));
             }
             [ShadowingAttribute("set_currency@1")]
             set
             {
-                System.Type[] _t0 = new System.Type[1];
-                object[] _t1 = new object[1];
-                _t0[0] = typeof(MtGoxCurrencySymbol);
-                _t1[0] = ((object)(value));
-                this.m_privateObject.Invoke("set_currency", _t0, _t1);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(MtGoxCurrencySymbol);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_currency", types, args);
             }
         }
     }
