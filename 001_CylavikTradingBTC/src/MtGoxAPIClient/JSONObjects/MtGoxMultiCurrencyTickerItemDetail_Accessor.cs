@@ -46,13 +46,13 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
 
         [ShadowingAttribute("getObjects@1")]
         static public MtGoxMultiCurrencyTickerItemDetail getObjects(string jsonDataStr) {
-            Type[]  a = new Type[1];
-            object[]  b = new object[1];
-            a[0] = typeof(string);
-            b[0] = jsonDataStr;
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = jsonDataStr;
             // InvokeStatic returns object; the cast throws if getObjects on the target returns any
             // other type.
-            return (MtGoxMultiCurrencyTickerItemDetail)(object)m_privateType.InvokeStatic("getObjects", a, b);
+            return (MtGoxMultiCurrencyTickerItemDetail)m_privateType.InvokeStatic("getObjects", types, args);
         }
 
         /// <summary>
@@ -63,11 +63,11 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
             get {
                 // value is read as a field, not a property; if the target turned it into a
                 // property, GetField would fail at run time.
-                return (double)(object)m_privateObject.GetField("value");
+                return (double)m_privateObject.GetField("value");
             }
 
             set {
-                m_privateObject.SetField("value", ((object)value));
+                m_privateObject.SetField("value", value);
             }
         }
 
@@ -79,11 +79,11 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
             get {
                 // Unboxing needs the exact type, so this works only while the target field is
                 // declared long; an int field would throw InvalidCastException.
-                return (long)(object)m_privateObject.GetField("value_int");
+                return (long)m_privateObject.GetField("value_int");
             }
 
             set {
-                m_privateObject.SetField("value_int", ((object)value));
+                m_privateObject.SetField("value_int", value);
             }
         }
 
@@ -93,11 +93,11 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         [ShadowingAttribute("display")]
         public string display {
             get {
-                return (string)(object)m_privateObject.GetField("display");
+                return (string)m_privateObject.GetField("display");
             }
 
             set {
-                m_privateObject.SetField("display", ((object)value));
+                m_privateObject.SetField("display", value);
             }
         }
 
@@ -109,11 +109,11 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
             get {
                 // If the field holds null, this cast succeeds only when MtGoxCurrencySymbol is a
                 // reference type.
-                return (MtGoxCurrencySymbol)(object)m_privateObject.GetField("currency");
+                return (MtGoxCurrencySymbol)m_privateObject.GetField("currency");
             }
 
             set {
-                m_privateObject.SetField("currency", ((object)value));
+                m_privateObject.SetField("currency", value);
             }
         }
     }

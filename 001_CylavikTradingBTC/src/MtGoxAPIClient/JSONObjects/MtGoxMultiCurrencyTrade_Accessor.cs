@@ -49,11 +49,11 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
 
         [ShadowingAttribute("getObjects@1")]
         static public System.Collections.Generic.List<MtGoxMultiCurrencyTrade> getObjects(string jsonDataStr) {
-            Type[]  a = new Type[1];
-            object[]  b = new object[1];
-            a[0] = typeof(string);
-            b[0] = jsonDataStr;
-            return (System.Collections.Generic.List<MtGoxMultiCurrencyTrade>)(object)m_privateType.InvokeStatic("getObjects", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = jsonDataStr;
+            return (System.Collections.Generic.List<MtGoxMultiCurrencyTrade>)m_privateType.InvokeStatic("getObjects", types, args);
         }
 
         /// <summary>
@@ -62,13 +62,13 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         /// </summary>
         [ShadowingAttribute("getObjects@2")]
         static public System.Collections.Generic.List<MtGoxMultiCurrencyTrade> getObjects(string jsonDataStr, bool primaryOnly) {
-            Type[]  a = new Type[2];
-            object[]  b = new object[2];
-            a[0] = typeof(string);
-            a[1] = typeof(bool);
-            b[0] = jsonDataStr;
-            b[1] = ((object)primaryOnly);
-            return (System.Collections.Generic.List<MtGoxMultiCurrencyTrade>)(object)m_privateType.InvokeStatic("getObjects", a, b);
+            Type[] types = new Type[2];
+            object[] args = new object[2];
+            types[0] = typeof(string);
+            types[1] = typeof(bool);
+            args[0] = jsonDataStr;
+            args[1] = primaryOnly;
+            return (System.Collections.Generic.List<MtGoxMultiCurrencyTrade>)m_privateType.InvokeStatic("getObjects", types, args);
         }
 
         /// <summary>
@@ -78,20 +78,20 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public string properties {
             [ShadowingAttribute("get_properties@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // properties is a property on the target, so it is reached through its
                 // get_properties accessor method, not read as a field.
-                return (string)(object)m_privateObject.Invoke("get_properties", a, b);
+                return (string)m_privateObject.Invoke("get_properties", types, args);
             }
 
             [ShadowingAttribute("set_properties@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_properties", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_properties", types, args);
             }
         }
     }

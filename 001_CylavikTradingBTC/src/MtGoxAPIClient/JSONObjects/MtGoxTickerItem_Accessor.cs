@@ -52,11 +52,11 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
             // The one-element Type array picks the getObjects overload taking a single string, and
             // it still works when jsonDataStr is null, since the type comes from the array and not
             // from the value.
-            Type[]  a = new Type[1];
-            object[]  b = new object[1];
-            a[0] = typeof(string);
-            b[0] = jsonDataStr;
-            return (MtGoxTickerItem)(object)m_privateType.InvokeStatic("getObjects", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = jsonDataStr;
+            return (MtGoxTickerItem)m_privateType.InvokeStatic("getObjects", types, args);
         }
 
         /// <summary>
@@ -69,24 +69,24 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
             [ShadowingAttribute("get_high@0")]
             get {
                 // Empty arrays select the parameterless get_high.
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxing requires the exact type: this works only while get_high returns double,
                 // and a float or decimal return would throw InvalidCastException.
-                return (double)(object)m_privateObject.Invoke("get_high", a, b);
+                return (double)m_privateObject.Invoke("get_high", types, args);
             }
 
             [ShadowingAttribute("set_high@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
+                Type[] types = new Type[1];
+                object[] args = new object[1];
                 // The parameter type must be exactly double, or no matching set_high is found and
                 // the call fails at run time.
-                a[0] = typeof(double);
+                types[0] = typeof(double);
                 // Boxing copies the double into the argument array, so the setter receives that
                 // copy.
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_high", a, b);
+                args[0] = value;
+                m_privateObject.Invoke("set_high", types, args);
             }
         }
         
@@ -100,18 +100,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
             // the type must stay double.
             [ShadowingAttribute("get_low@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
-                return (double)(object)m_privateObject.Invoke("get_low", a, b);
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (double)m_privateObject.Invoke("get_low", types, args);
             }
 
             [ShadowingAttribute("set_low@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(double);
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_low", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
+                args[0] = value;
+                m_privateObject.Invoke("set_low", types, args);
             }
         }
         
@@ -122,18 +122,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double avg {
             [ShadowingAttribute("get_avg@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
-                return (double)(object)m_privateObject.Invoke("get_avg", a, b);
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (double)m_privateObject.Invoke("get_avg", types, args);
             }
 
             [ShadowingAttribute("set_avg@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(double);
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_avg", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
+                args[0] = value;
+                m_privateObject.Invoke("set_avg", types, args);
             }
         }
         
@@ -144,18 +144,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double vwap {
             [ShadowingAttribute("get_vwap@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
-                return (double)(object)m_privateObject.Invoke("get_vwap", a, b);
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (double)m_privateObject.Invoke("get_vwap", types, args);
             }
 
             [ShadowingAttribute("set_vwap@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(double);
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_vwap", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
+                args[0] = value;
+                m_privateObject.Invoke("set_vwap", types, args);
             }
         }
         
@@ -166,18 +166,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double vol {
             [ShadowingAttribute("get_vol@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
-                return (double)(object)m_privateObject.Invoke("get_vol", a, b);
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (double)m_privateObject.Invoke("get_vol", types, args);
             }
 
             [ShadowingAttribute("set_vol@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(double);
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_vol", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
+                args[0] = value;
+                m_privateObject.Invoke("set_vol", types, args);
             }
         }
         
@@ -188,18 +188,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double last {
             [ShadowingAttribute("get_last@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
-                return (double)(object)m_privateObject.Invoke("get_last", a, b);
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (double)m_privateObject.Invoke("get_last", types, args);
             }
 
             [ShadowingAttribute("set_last@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(double);
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_last", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
+                args[0] = value;
+                m_privateObject.Invoke("set_last", types, args);
             }
         }
         
@@ -210,18 +210,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double buy {
             [ShadowingAttribute("get_buy@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
-                return (double)(object)m_privateObject.Invoke("get_buy", a, b);
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (double)m_privateObject.Invoke("get_buy", types, args);
             }
 
             [ShadowingAttribute("set_buy@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(double);
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_buy", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
+                args[0] = value;
+                m_privateObject.Invoke("set_buy", types, args);
             }
         }
 
@@ -232,18 +232,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double sell {
             [ShadowingAttribute("get_sell@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
-                return (double)(object)m_privateObject.Invoke("get_sell", a, b);
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (double)m_privateObject.Invoke("get_sell", types, args);
             }
 
             [ShadowingAttribute("set_sell@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(double);
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_sell", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
+                args[0] = value;
+                m_privateObject.Invoke("set_sell", types, args);
             }
         }
         
@@ -254,18 +254,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double last_all {
             [ShadowingAttribute("get_last_all@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
-                return (double)(object)m_privateObject.Invoke("get_last_all", a, b);
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (double)m_privateObject.Invoke("get_last_all", types, args);
             }
 
             [ShadowingAttribute("set_last_all@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(double);
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_last_all", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
+                args[0] = value;
+                m_privateObject.Invoke("set_last_all", types, args);
             }
         }
         
@@ -276,18 +276,18 @@ namespace Cylavik.Trading.BTC.MtGoxAPIClient.JSONObjects {
         public double last_local {
             [ShadowingAttribute("get_last_local@0")]
             get {
-                Type[]  a = new Type[0];
-                object[]  b = new object[0];
-                return (double)(object)m_privateObject.Invoke("get_last_local", a, b);
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (double)m_privateObject.Invoke("get_last_local", types, args);
             }
 
             [ShadowingAttribute("set_last_local@1")]
             set {
-                Type[]  a = new Type[1];
-                object[]  b = new object[1];
-                a[0] = typeof(double);
-                b[0] = ((object)value);
-                m_privateObject.Invoke("set_last_local", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(double);
+                args[0] = value;
+                m_privateObject.Invoke("set_last_local", types, args);
             }
         }
     }
